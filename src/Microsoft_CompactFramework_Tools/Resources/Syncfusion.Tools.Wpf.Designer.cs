@@ -1,6 +1,4 @@
 namespace Syncfusion.Windows.Tools.Controls.Resources {
-    using System.Globalization;
-    using System.ComponentModel;
     using System.Resources;
     
     
